@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Models.Resources;
+using RalvoBex.OdsApi.Sdk.Models.All;
 
 namespace RalvoBex.OdsApi.Sdk.Api.Resources
 {

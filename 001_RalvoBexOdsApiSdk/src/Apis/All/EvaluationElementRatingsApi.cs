@@ -7,7 +7,6 @@ using System.Net;
 using System.Net.Mime;
 using RalvoBex.OdsApi.Sdk.Client;
 using RalvoBex.OdsApi.Sdk.Models.All;
-using FileParameter = RalvoBex.OdsApi.Sdk.Client.FileParameter;
 using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Client.OpenAPIDateConverter;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.All {

@@ -1,0 +1,9 @@
+namespace RalvoBex.OdsApi.Sdk.Apis.All
+{
+    /// <summary>
+    /// Operations of <see cref="ChartOfAccountsApi"/>, from its synchronous and asynchronous contracts.
+    /// </summary>
+    public interface IChartOfAccountsApi : IChartOfAccountsApiSync, IChartOfAccountsApiAsync
+    {
+    }
+}

@@ -1,0 +1,95 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// An evaluation resource.
+    /// </summary>
+    [DataContract]
+    public class TpdmEvaluation
+    {
+        /// <summary>
+        /// The resource identifier.
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EvaluationTitle
+        /// </summary>
+        [DataMember(Name="evaluationTitle", EmitDefaultValue=false)]
+        public string EvaluationTitle { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EducationOrganizationId
+        /// </summary>
+        [DataMember(Name="educationOrganizationId", EmitDefaultValue=false)]
+        public int? EducationOrganizationId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EvaluationPeriodDescriptor
+        /// </summary>
+        [DataMember(Name="evaluationPeriodDescriptor", EmitDefaultValue=false)]
+        public string EvaluationPeriodDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets PerformanceEvaluationTitle
+        /// </summary>
+        [DataMember(Name="performanceEvaluationTitle", EmitDefaultValue=false)]
+        public string PerformanceEvaluationTitle { get; set; }
+
+        /// <summary>
+        /// Gets or Sets PerformanceEvaluationTypeDescriptor
+        /// </summary>
+        [DataMember(Name="performanceEvaluationTypeDescriptor", EmitDefaultValue=false)]
+        public string PerformanceEvaluationTypeDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SchoolYear
+        /// </summary>
+        [DataMember(Name="schoolYear", EmitDefaultValue=false)]
+        public int? SchoolYear { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TermDescriptor
+        /// </summary>
+        [DataMember(Name="termDescriptor", EmitDefaultValue=false)]
+        public string TermDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EvaluationTypeDescriptor
+        /// </summary>
+        [DataMember(Name="evaluationTypeDescriptor", EmitDefaultValue=false)]
+        public string EvaluationTypeDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EvaluationDescription
+        /// </summary>
+        [DataMember(Name="evaluationDescription", EmitDefaultValue=false)]
+        public string EvaluationDescription { get; set; }
+
+        /// <summary>
+        /// Gets or Sets InterRaterReliabilityScore
+        /// </summary>
+        [DataMember(Name="interRaterReliabilityScore", EmitDefaultValue=false)]
+        public int? InterRaterReliabilityScore { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MaxRating
+        /// </summary>
+        [DataMember(Name="maxRating", EmitDefaultValue=false)]
+        public double? MaxRating { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MinRating
+        /// </summary>
+        [DataMember(Name="minRating", EmitDefaultValue=false)]
+        public double? MinRating { get; set; }
+
+        /// <summary>
+        /// A unique system-generated value that identifies the version of the resource.
+        /// </summary>
+        [DataMember(Name="_etag", EmitDefaultValue=false)]
+        public string Etag { get; set; }
+    }
+}

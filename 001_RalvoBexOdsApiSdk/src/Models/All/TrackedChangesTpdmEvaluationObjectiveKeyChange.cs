@@ -1,0 +1,9 @@
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// A key change of an evaluation objective, as the keyChanges feed lists it.
+    /// </summary>
+    public class TrackedChangesTpdmEvaluationObjectiveKeyChange : TrackedChangesKeyChange
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// A key change of an evaluation rating, as the keyChanges feed lists it.
+    /// </summary>
+    public class TrackedChangesTpdmEvaluationRatingKeyChange : TrackedChangesKeyChange
+    {
+    }
+}
