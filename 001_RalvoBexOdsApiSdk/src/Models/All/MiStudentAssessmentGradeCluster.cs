@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Models.Converter.OpenAPIDateConverter;
 
 namespace RalvoBex.OdsApi.Sdk.Models.All
 { 

@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Client.SwaggerDateConverter;
+using RalvoBex.OdsApi.Sdk.Models.Immunizations;
 
 namespace RalvoBex.OdsApi.Sdk.Models.All {
     /// <summary>

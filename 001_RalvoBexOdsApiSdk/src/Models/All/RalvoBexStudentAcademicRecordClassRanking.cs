@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// The class ranking of a student academic record. No file names its members.
+    /// </summary>
+    [DataContract]
+    public class RalvoBexStudentAcademicRecordClassRanking
+    {
+    }
+}
