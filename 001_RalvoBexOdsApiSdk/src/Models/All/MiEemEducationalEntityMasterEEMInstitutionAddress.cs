@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
+using RalvoBex.OdsApi.Sdk.Models.Profiles.EEM;
 
 namespace RalvoBex.OdsApi.Sdk.Models.All
 {

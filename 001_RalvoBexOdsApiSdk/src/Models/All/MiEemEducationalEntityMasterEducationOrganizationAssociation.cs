@@ -8,6 +8,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using RalvoBex.OdsApi.Sdk.Models.Profiles.EEM;
 
 namespace RalvoBex.OdsApi.Sdk.Models.All
 {

@@ -10,7 +10,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.All
     public class RalvoBexSchoolYearTypeReference
     {
         /// <summary>
-        /// Key for School Year.
+        /// The school year.
         /// </summary>
         [DataMember(Name="schoolYear", EmitDefaultValue=false)]
         public int? SchoolYear { get; set; }
