@@ -13,15 +13,16 @@ namespace RalvoBex.OdsApi.Sdk.Client
             // The callback accepts a server certificate only when there are no policy errors, and
             // it applies process-wide to every HTTPS call, including the token request.
             System.Net.ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; };
+            string baseAddress = args.Length > 0 ? args[0] : "https://data-api.example/edfiwebapiv3";
             TokenRetriever _tokenRetriever
                             = new TokenRetriever(
-                                baseAddress: "https://data-api.example/edfiwebapiv3",
+                                baseAddress: baseAddress,
                                 key: "YOUR_CLIENT_KEY",
                                 secret: "YOUR_CLIENT_SECRET");
             Configuration configuration = new Configuration()
             {
                 AccessToken = _tokenRetriever.ObtainNewBearerToken(),
-                BasePath = "https://data-api.example/edfiwebapiv3/immunizations/v1/2021"
+                BasePath = baseAddress + "/immunizations/v1/2021"
             };
 
             ImmunizationsApi ImmApi = new ImmunizationsApi(configuration);

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Runtime.Serialization;
+using RalvoBex.OdsApi.Sdk.Models.Composites.TransportationComposites;
 using Newtonsoft.Json;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Immunizations
