@@ -12,7 +12,7 @@ using System.Collections.Generic;
 using RestSharp;
 using RalvoBex.OdsApi.Sdk.Client;
 using RalvoBex.OdsApi.Sdk.Models;
-using RalvoBex.OdsApi.Sdk.Models.Descriptors;
+using RalvoBex.OdsApi.Sdk.Models.All;
 
 namespace RalvoBex.OdsApi.Sdk.Api.Descriptors
 {

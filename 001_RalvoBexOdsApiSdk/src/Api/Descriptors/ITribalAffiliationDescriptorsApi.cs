@@ -1,5 +1,5 @@
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Models.Descriptors;
+using RalvoBex.OdsApi.Sdk.Models.All;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

@@ -1,7 +1,6 @@
 using RestSharp;
 using RalvoBex.OdsApi.Sdk.Client;
 using RalvoBex.OdsApi.Sdk.Models.All;
-using RalvoBex.OdsApi.Sdk.Models.Common;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using RalvoBex.OdsApi.Sdk.Client;
 using RalvoBex.OdsApi.Sdk.Models.All;
 
