@@ -10,7 +10,6 @@ using RestSharp.Serializers;
 using Polly;
 using RestSharp;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = RalvoBex.OdsApi.Sdk.Client.FileParameter;
 using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Client.OpenAPIDateConverter;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography.X509Certificates;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Client.Auth;
 using RalvoBex.OdsApi.Sdk.Models.All;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.All

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using RestSharp;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Exceptions;
 using RalvoBex.OdsApi.Sdk.Models.All;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.All

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using RalvoBex.OdsApi.Sdk.Models.All;
+
+namespace RalvoBex.OdsApi.Sdk.Apis.All
+{
+    /// <summary>
+    /// Operations on accreditation status descriptors.
+    /// </summary>
+    public interface IAccreditationStatusDescriptorsApi : RalvoBex.OdsApi.Sdk.Client.IApiAccessor
+    {
+        void DeleteAccreditationStatusDescriptorById(string id, string ifMatch = null, int operationIndex = 0);
+        Client.ApiResponse<Object> DeleteAccreditationStatusDescriptorByIdWithHttpInfo(string id, string ifMatch = null, int operationIndex = 0);
+        List<TrackedChangesTpdmAccreditationStatusDescriptorDelete> DeletesAccreditationStatusDescriptors(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, string snapshotIdentifier = null, int operationIndex = 0);
+        Client.ApiResponse<List<TrackedChangesTpdmAccreditationStatusDescriptorDelete>> DeletesAccreditationStatusDescriptorsWithHttpInfo(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, string snapshotIdentifier = null, int operationIndex = 0);
+        List<TpdmAccreditationStatusDescriptor> GetAccreditationStatusDescriptors(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, int? accreditationStatusDescriptorId = null, string snapshotIdentifier = null, int operationIndex = 0);
+        Client.ApiResponse<List<TpdmAccreditationStatusDescriptor>> GetAccreditationStatusDescriptorsWithHttpInfo(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, int? accreditationStatusDescriptorId = null, string snapshotIdentifier = null, int operationIndex = 0);
+        TpdmAccreditationStatusDescriptor GetAccreditationStatusDescriptorsById(string id, string ifNoneMatch = null, string snapshotIdentifier = null, int operationIndex = 0);
+        Client.ApiResponse<TpdmAccreditationStatusDescriptor> GetAccreditationStatusDescriptorsByIdWithHttpInfo(string id, string ifNoneMatch = null, string snapshotIdentifier = null, int operationIndex = 0);
+        List<TrackedChangesTpdmAccreditationStatusDescriptorKeyChange> KeyChangesAccreditationStatusDescriptors(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, string snapshotIdentifier = null, int operationIndex = 0);
+        Client.ApiResponse<List<TrackedChangesTpdmAccreditationStatusDescriptorKeyChange>> KeyChangesAccreditationStatusDescriptorsWithHttpInfo(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, string snapshotIdentifier = null, int operationIndex = 0);
+        void PostAccreditationStatusDescriptor(TpdmAccreditationStatusDescriptor accreditationStatusDescriptor, int operationIndex = 0);
+        Client.ApiResponse<Object> PostAccreditationStatusDescriptorWithHttpInfo(TpdmAccreditationStatusDescriptor accreditationStatusDescriptor, int operationIndex = 0);
+        void PutAccreditationStatusDescriptor(string id, TpdmAccreditationStatusDescriptor accreditationStatusDescriptor, string ifMatch = null, int operationIndex = 0);
+        Client.ApiResponse<Object> PutAccreditationStatusDescriptorWithHttpInfo(string id, TpdmAccreditationStatusDescriptor accreditationStatusDescriptor, string ifMatch = null, int operationIndex = 0);
+        System.Threading.Tasks.Task DeleteAccreditationStatusDescriptorByIdAsync(string id, string ifMatch = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Client.ApiResponse<Object>> DeleteAccreditationStatusDescriptorByIdWithHttpInfoAsync(string id, string ifMatch = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<List<TrackedChangesTpdmAccreditationStatusDescriptorDelete>> DeletesAccreditationStatusDescriptorsAsync(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, string snapshotIdentifier = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Client.ApiResponse<List<TrackedChangesTpdmAccreditationStatusDescriptorDelete>>> DeletesAccreditationStatusDescriptorsWithHttpInfoAsync(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, string snapshotIdentifier = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<List<TpdmAccreditationStatusDescriptor>> GetAccreditationStatusDescriptorsAsync(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, int? accreditationStatusDescriptorId = null, string snapshotIdentifier = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Client.ApiResponse<List<TpdmAccreditationStatusDescriptor>>> GetAccreditationStatusDescriptorsWithHttpInfoAsync(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, int? accreditationStatusDescriptorId = null, string snapshotIdentifier = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<TpdmAccreditationStatusDescriptor> GetAccreditationStatusDescriptorsByIdAsync(string id, string ifNoneMatch = null, string snapshotIdentifier = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Client.ApiResponse<TpdmAccreditationStatusDescriptor>> GetAccreditationStatusDescriptorsByIdWithHttpInfoAsync(string id, string ifNoneMatch = null, string snapshotIdentifier = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<List<TrackedChangesTpdmAccreditationStatusDescriptorKeyChange>> KeyChangesAccreditationStatusDescriptorsAsync(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, string snapshotIdentifier = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Client.ApiResponse<List<TrackedChangesTpdmAccreditationStatusDescriptorKeyChange>>> KeyChangesAccreditationStatusDescriptorsWithHttpInfoAsync(int? offset = null, int? limit = null, long? minChangeVersion = null, long? maxChangeVersion = null, bool? totalCount = null, string snapshotIdentifier = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task PostAccreditationStatusDescriptorAsync(TpdmAccreditationStatusDescriptor accreditationStatusDescriptor, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Client.ApiResponse<Object>> PostAccreditationStatusDescriptorWithHttpInfoAsync(TpdmAccreditationStatusDescriptor accreditationStatusDescriptor, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task PutAccreditationStatusDescriptorAsync(string id, TpdmAccreditationStatusDescriptor accreditationStatusDescriptor, string ifMatch = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<Client.ApiResponse<Object>> PutAccreditationStatusDescriptorWithHttpInfoAsync(string id, TpdmAccreditationStatusDescriptor accreditationStatusDescriptor, string ifMatch = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+    }
+}

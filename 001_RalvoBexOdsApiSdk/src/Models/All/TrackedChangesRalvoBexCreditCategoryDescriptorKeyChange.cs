@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// A key change of a RalvoBexCreditCategoryDescriptor, as the keyChanges feed lists it.
+    /// </summary>
+    [DataContract]
+    public class TrackedChangesRalvoBexCreditCategoryDescriptorKeyChange : TrackedChangesKeyChange
+    {
+    }
+}
