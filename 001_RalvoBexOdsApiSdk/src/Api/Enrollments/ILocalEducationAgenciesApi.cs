@@ -1,5 +1,5 @@
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Models.Enrollments;
+using RalvoBex.OdsApi.Sdk.Models.Composites.EnrollmentComposite;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

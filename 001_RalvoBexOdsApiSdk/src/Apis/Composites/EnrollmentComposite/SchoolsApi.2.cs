@@ -5,7 +5,6 @@ using RestSharp;
 using Polly;
 
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Internals;
 using RalvoBex.OdsApi.Sdk.Models.Composites.EnrollmentComposite;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Composites.EnrollmentComposite

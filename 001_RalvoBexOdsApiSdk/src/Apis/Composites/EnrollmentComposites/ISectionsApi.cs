@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Models.Composites.EnrollmentComposites;
+using RalvoBex.OdsApi.Sdk.Models.Composites.EnrollmentComposite;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Composites.EnrollmentComposites
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Models.Composites.EnrollmentComposites;
+using RalvoBex.OdsApi.Sdk.Models.Composites.TestComposite;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Composites.EnrollmentComposites
 {

@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 using RestSharp;
 using Polly;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Models.Composites.TestComposite;
+using RalvoBex.OdsApi.Sdk.Models.Composites.EnrollmentComposite;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite
 {

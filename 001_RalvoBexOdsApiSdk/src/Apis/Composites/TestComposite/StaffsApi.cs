@@ -36,7 +36,7 @@ namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite
         {
             // The global instance is passed first and the given base path second. A null base path
             // here comes from the parameterless constructor.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = RalvoBex.OdsApi.Sdk.Client.Configuration.MergeConfigurations(
                 RalvoBex.OdsApi.Sdk.Client.GlobalConfiguration.Instance,
                 new RalvoBex.OdsApi.Sdk.Client.Configuration { BasePath = basePath }
             );
@@ -60,7 +60,7 @@ namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite
 
             // The caller's configuration is combined with the global instance, so the stored
             // Configuration may not be the same object that was passed in.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = RalvoBex.OdsApi.Sdk.Client.Configuration.MergeConfigurations(
                 RalvoBex.OdsApi.Sdk.Client.GlobalConfiguration.Instance,
                 configuration
             );

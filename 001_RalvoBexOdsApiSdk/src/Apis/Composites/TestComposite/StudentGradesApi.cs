@@ -42,7 +42,7 @@ namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite
         {
             // The global instance is merged with a configuration that carries only the base path.
             // Later reads of BasePath and AccessToken use the merged result, not the argument.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = RalvoBex.OdsApi.Sdk.Client.Configuration.MergeConfigurations(
                 RalvoBex.OdsApi.Sdk.Client.GlobalConfiguration.Instance,
                 new Client.Configuration { BasePath = basePath }
             );
@@ -53,7 +53,7 @@ namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite
             this.AsynchronousClient = new Client.ApiClient(this.Configuration.BasePath);
             // This overrides the null-returning initializer, so responses are checked by the
             // default factory from the start.
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = RalvoBex.OdsApi.Sdk.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite
 
             // The caller's configuration is layered over the global instance. The merged object,
             // not the one passed in, becomes Configuration.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = RalvoBex.OdsApi.Sdk.Client.Configuration.MergeConfigurations(
                 RalvoBex.OdsApi.Sdk.Client.GlobalConfiguration.Instance,
                 configuration
             );
@@ -101,7 +101,7 @@ namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite
             // global instance still applies.
             this.Client = new Client.ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new Client.ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = RalvoBex.OdsApi.Sdk.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

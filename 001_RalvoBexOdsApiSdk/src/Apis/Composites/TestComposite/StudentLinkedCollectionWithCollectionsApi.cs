@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Http;
 
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Client.Auth;
 using RalvoBex.OdsApi.Sdk.Models.Composites.TestComposite;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite

@@ -9,7 +9,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Runtime.InteropServices;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Client.Auth;
 using RalvoBex.OdsApi.Sdk.Models.Composites.TestComposite;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite

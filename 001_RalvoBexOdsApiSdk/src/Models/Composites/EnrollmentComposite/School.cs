@@ -1,0 +1,29 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.Composites.EnrollmentComposite
+{
+    /// <summary>
+    /// A school record, as the enrollment composite returns it.
+    /// </summary>
+    [DataContract]
+    public class School
+    {
+        /// <summary>
+        /// The resource identifier.
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// The identifier of the school.
+        /// </summary>
+        [DataMember(Name="schoolId", EmitDefaultValue=false)]
+        public int? SchoolId { get; set; }
+
+        /// <summary>
+        /// The ETag of the resource.
+        /// </summary>
+        [DataMember(Name="_etag", EmitDefaultValue=false)]
+        public string Etag { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.Composites.TestComposite
+{
+    /// <summary>
+    /// A student linked collection with property record, as the test composite returns it.
+    /// </summary>
+    [DataContract]
+    public class StudentLinkedCollectionWithProperty
+    {
+        /// <summary>
+        /// The resource identifier.
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// The ETag of the resource.
+        /// </summary>
+        [DataMember(Name="_etag", EmitDefaultValue=false)]
+        public string Etag { get; set; }
+    }
+}
