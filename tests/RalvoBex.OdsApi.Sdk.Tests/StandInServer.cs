@@ -6,12 +6,13 @@ using RalvoBex.OdsApi.Sdk.Client;
 namespace RalvoBex.OdsApi.Sdk.Tests
 {
     /// <summary>
-    /// Starts the stand-in REST server in-process on a free 127.0.0.1 port; disposing stops it.
+    /// Starts the stand-in REST server in-process on a free 127.0.0.1 port, with the key and secret
+    /// that the client program sends; disposing stops it.
     /// </summary>
     public sealed class StandInServer : IDisposable
     {
-        public const string Key = "test-key";
-        public const string Secret = "test-secret";
+        public const string Key = "YOUR_CLIENT_KEY";
+        public const string Secret = "YOUR_CLIENT_SECRET";
 
         private readonly WebApplication _app;
 
