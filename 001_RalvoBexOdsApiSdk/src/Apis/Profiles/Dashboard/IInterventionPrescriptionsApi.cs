@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Dynamic;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Extensions;
 using RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Profiles.Dashboard

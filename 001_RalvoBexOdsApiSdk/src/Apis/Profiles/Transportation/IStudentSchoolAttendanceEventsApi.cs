@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using RalvoBex.OdsApi.Sdk.Client;
-using RalvoBex.OdsApi.Sdk.Models.Common;
 using RalvoBex.OdsApi.Sdk.Models.Profiles.Transportation;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Profiles.Transportation

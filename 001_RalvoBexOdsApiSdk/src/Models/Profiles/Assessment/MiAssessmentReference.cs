@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
+using RalvoBex.OdsApi.Sdk.Models.Composites.TransportationComposites;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Assessment
 {

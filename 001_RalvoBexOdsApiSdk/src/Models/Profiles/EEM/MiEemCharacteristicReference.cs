@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Client.OpenAPIDateConverter;
+using RalvoBex.OdsApi.Sdk.Models.Composites.TransportationComposites;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
 {

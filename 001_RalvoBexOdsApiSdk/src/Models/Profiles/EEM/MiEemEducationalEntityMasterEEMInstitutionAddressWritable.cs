@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using RalvoBex.OdsApi.Sdk.Extensions;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM 
 {

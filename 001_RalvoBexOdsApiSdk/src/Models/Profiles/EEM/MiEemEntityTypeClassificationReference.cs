@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Client.OpenAPIDateConverter;
+using RalvoBex.OdsApi.Sdk.Models.Composites.TransportationComposites;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
 {

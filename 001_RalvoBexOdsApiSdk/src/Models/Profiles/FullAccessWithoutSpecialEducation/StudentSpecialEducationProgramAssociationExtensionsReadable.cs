@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using RalvoBex.OdsApi.Sdk.Client;
-using FileParameter = RalvoBex.OdsApi.Sdk.Client.FileParameter;
 using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Client.SwaggerDateConverter;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.FullAccessWithoutSpecialEducation

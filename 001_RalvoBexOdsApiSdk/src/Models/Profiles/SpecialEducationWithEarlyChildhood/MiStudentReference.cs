@@ -12,6 +12,7 @@ using System.Diagnostics.CodeAnalysis;
 using RestSharp;
 using RalvoBex.OdsApi.Sdk.Client;
 using System.Linq;
+using RalvoBex.OdsApi.Sdk.Models.Composites.TransportationComposites;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithEarlyChildhood
 {

@@ -1,0 +1,54 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Assessment
+{
+    /// <summary>
+    /// MiLepInstructionalProgramDescriptor as the Assessment profile reads it (id, the
+    /// filters of GetLEPInstructionalProgramDescriptors, the descriptor fields, _etag).
+    /// </summary>
+    [DataContract]
+    public class MiLepInstructionalProgramDescriptorReadable
+    {
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets LepInstructionalProgramDescriptorId
+        /// </summary>
+        [DataMember(Name="lepInstructionalProgramDescriptorId", EmitDefaultValue=false)]
+        public int? LepInstructionalProgramDescriptorId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets CodeValue
+        /// </summary>
+        [DataMember(Name="codeValue", EmitDefaultValue=false)]
+        public string CodeValue { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Namespace
+        /// </summary>
+        [DataMember(Name="namespace", EmitDefaultValue=false)]
+        public string Namespace { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ShortDescription
+        /// </summary>
+        [DataMember(Name="shortDescription", EmitDefaultValue=false)]
+        public string ShortDescription { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name="description", EmitDefaultValue=false)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Etag
+        /// </summary>
+        [DataMember(Name="_etag", EmitDefaultValue=false)]
+        public string Etag { get; set; }
+    }
+}

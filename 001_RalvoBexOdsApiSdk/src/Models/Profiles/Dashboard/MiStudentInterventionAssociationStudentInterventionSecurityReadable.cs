@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
+{
+    /// <summary>
+    /// A participant of a student intervention. No file names its fields.
+    /// </summary>
+    [DataContract]
+    public class MiStudentInterventionAssociationStudentInterventionSecurityReadable
+    {
+    }
+}

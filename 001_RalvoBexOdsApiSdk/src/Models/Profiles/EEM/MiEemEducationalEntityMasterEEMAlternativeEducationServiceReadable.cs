@@ -1,0 +1,18 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
+{
+    /// <summary>
+    /// MiEemEducationalEntityMasterEEMAlternativeEducationService as the EEM profile reads
+    /// it (the properties of the model in Models.All).
+    /// </summary>
+    [DataContract]
+    public class MiEemEducationalEntityMasterEEMAlternativeEducationServiceReadable
+    {
+        /// <summary>
+        /// Gets or Sets EemAlternativeEducationServiceDescriptor
+        /// </summary>
+        [DataMember(Name="eemAlternativeEducationServiceDescriptor", EmitDefaultValue=false)]
+        public string EemAlternativeEducationServiceDescriptor { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildhood
+{
+    /// <summary>
+    /// The MI extension of a program as this profile reads it. No file names its fields.
+    /// </summary>
+    [DataContract]
+    public class MiProgramExtensionReadable
+    {
+    }
+}
