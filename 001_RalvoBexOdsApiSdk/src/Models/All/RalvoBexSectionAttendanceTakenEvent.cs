@@ -1,0 +1,78 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// A section attendance taken event resource: its id, the properties its collection can be filtered by, and its etag.
+    /// </summary>
+    [DataContract]
+    public class RalvoBexSectionAttendanceTakenEvent
+    {
+        /// <summary>
+        /// The resource identifier.
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets CalendarCode
+        /// </summary>
+        [DataMember(Name="calendarCode", EmitDefaultValue=false)]
+        public string CalendarCode { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Date
+        /// </summary>
+        [DataMember(Name="date", EmitDefaultValue=false)]
+        public DateTime? Date { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SchoolId
+        /// </summary>
+        [DataMember(Name="schoolId", EmitDefaultValue=false)]
+        public int? SchoolId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SchoolYear
+        /// </summary>
+        [DataMember(Name="schoolYear", EmitDefaultValue=false)]
+        public int? SchoolYear { get; set; }
+
+        /// <summary>
+        /// Gets or Sets LocalCourseCode
+        /// </summary>
+        [DataMember(Name="localCourseCode", EmitDefaultValue=false)]
+        public string LocalCourseCode { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SectionIdentifier
+        /// </summary>
+        [DataMember(Name="sectionIdentifier", EmitDefaultValue=false)]
+        public string SectionIdentifier { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SessionName
+        /// </summary>
+        [DataMember(Name="sessionName", EmitDefaultValue=false)]
+        public string SessionName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets StaffUniqueId
+        /// </summary>
+        [DataMember(Name="staffUniqueId", EmitDefaultValue=false)]
+        public string StaffUniqueId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EventDate
+        /// </summary>
+        [DataMember(Name="eventDate", EmitDefaultValue=false)]
+        public DateTime? EventDate { get; set; }
+
+        /// <summary>
+        /// The version of the resource, sent back in If-Match to update or delete it.
+        /// </summary>
+        [DataMember(Name="_etag", EmitDefaultValue=false)]
+        public string Etag { get; set; }
+    }
+}

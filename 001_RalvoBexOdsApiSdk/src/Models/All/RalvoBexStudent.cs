@@ -1,0 +1,120 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// A student resource: its id, the properties its collection can be filtered by, and its etag.
+    /// </summary>
+    [DataContract]
+    public class RalvoBexStudent
+    {
+        /// <summary>
+        /// The resource identifier.
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets StudentUniqueId
+        /// </summary>
+        [DataMember(Name="studentUniqueId", EmitDefaultValue=false)]
+        public string StudentUniqueId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets CitizenshipStatusDescriptor
+        /// </summary>
+        [DataMember(Name="citizenshipStatusDescriptor", EmitDefaultValue=false)]
+        public string CitizenshipStatusDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BirthCountryDescriptor
+        /// </summary>
+        [DataMember(Name="birthCountryDescriptor", EmitDefaultValue=false)]
+        public string BirthCountryDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BirthSexDescriptor
+        /// </summary>
+        [DataMember(Name="birthSexDescriptor", EmitDefaultValue=false)]
+        public string BirthSexDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BirthStateAbbreviationDescriptor
+        /// </summary>
+        [DataMember(Name="birthStateAbbreviationDescriptor", EmitDefaultValue=false)]
+        public string BirthStateAbbreviationDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BirthCity
+        /// </summary>
+        [DataMember(Name="birthCity", EmitDefaultValue=false)]
+        public string BirthCity { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BirthDate
+        /// </summary>
+        [DataMember(Name="birthDate", EmitDefaultValue=false)]
+        public DateTime? BirthDate { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BirthInternationalProvince
+        /// </summary>
+        [DataMember(Name="birthInternationalProvince", EmitDefaultValue=false)]
+        public string BirthInternationalProvince { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DateEnteredUS
+        /// </summary>
+        [DataMember(Name="dateEnteredUS", EmitDefaultValue=false)]
+        public DateTime? DateEnteredUS { get; set; }
+
+        /// <summary>
+        /// Gets or Sets FirstName
+        /// </summary>
+        [DataMember(Name="firstName", EmitDefaultValue=false)]
+        public string FirstName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets GenerationCodeSuffix
+        /// </summary>
+        [DataMember(Name="generationCodeSuffix", EmitDefaultValue=false)]
+        public string GenerationCodeSuffix { get; set; }
+
+        /// <summary>
+        /// Gets or Sets LastSurname
+        /// </summary>
+        [DataMember(Name="lastSurname", EmitDefaultValue=false)]
+        public string LastSurname { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MaidenName
+        /// </summary>
+        [DataMember(Name="maidenName", EmitDefaultValue=false)]
+        public string MaidenName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MiddleName
+        /// </summary>
+        [DataMember(Name="middleName", EmitDefaultValue=false)]
+        public string MiddleName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MultipleBirthStatus
+        /// </summary>
+        [DataMember(Name="multipleBirthStatus", EmitDefaultValue=false)]
+        public bool? MultipleBirthStatus { get; set; }
+
+        /// <summary>
+        /// Gets or Sets PersonalTitlePrefix
+        /// </summary>
+        [DataMember(Name="personalTitlePrefix", EmitDefaultValue=false)]
+        public string PersonalTitlePrefix { get; set; }
+
+        /// <summary>
+        /// The version of the resource, sent back in If-Match to update or delete it.
+        /// </summary>
+        [DataMember(Name="_etag", EmitDefaultValue=false)]
+        public string Etag { get; set; }
+    }
+}

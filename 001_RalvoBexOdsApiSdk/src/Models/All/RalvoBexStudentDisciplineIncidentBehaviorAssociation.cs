@@ -1,0 +1,53 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// A student discipline incident behavior association resource: its id, the properties its collection can be filtered by, and its etag.
+    /// </summary>
+    [DataContract]
+    public class RalvoBexStudentDisciplineIncidentBehaviorAssociation
+    {
+        /// <summary>
+        /// The resource identifier.
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BehaviorDescriptor
+        /// </summary>
+        [DataMember(Name="behaviorDescriptor", EmitDefaultValue=false)]
+        public string BehaviorDescriptor { get; set; }
+
+        /// <summary>
+        /// Gets or Sets IncidentIdentifier
+        /// </summary>
+        [DataMember(Name="incidentIdentifier", EmitDefaultValue=false)]
+        public string IncidentIdentifier { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SchoolId
+        /// </summary>
+        [DataMember(Name="schoolId", EmitDefaultValue=false)]
+        public int? SchoolId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets StudentUniqueId
+        /// </summary>
+        [DataMember(Name="studentUniqueId", EmitDefaultValue=false)]
+        public string StudentUniqueId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets BehaviorDetailedDescription
+        /// </summary>
+        [DataMember(Name="behaviorDetailedDescription", EmitDefaultValue=false)]
+        public string BehaviorDetailedDescription { get; set; }
+
+        /// <summary>
+        /// The version of the resource, sent back in If-Match to update or delete it.
+        /// </summary>
+        [DataMember(Name="_etag", EmitDefaultValue=false)]
+        public string Etag { get; set; }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Runtime.Serialization;
+
+namespace RalvoBex.OdsApi.Sdk.Models.All
+{
+    /// <summary>
+    /// A survey response staff target association resource: its id, the properties its collection can be filtered by, and its etag.
+    /// </summary>
+    [DataContract]
+    public class RalvoBexSurveyResponseStaffTargetAssociation
+    {
+        /// <summary>
+        /// The resource identifier.
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets StaffUniqueId
+        /// </summary>
+        [DataMember(Name="staffUniqueId", EmitDefaultValue=false)]
+        public string StaffUniqueId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Namespace
+        /// </summary>
+        [DataMember(Name="namespace", EmitDefaultValue=false)]
+        public string Namespace { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SurveyIdentifier
+        /// </summary>
+        [DataMember(Name="surveyIdentifier", EmitDefaultValue=false)]
+        public string SurveyIdentifier { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SurveyResponseIdentifier
+        /// </summary>
+        [DataMember(Name="surveyResponseIdentifier", EmitDefaultValue=false)]
+        public string SurveyResponseIdentifier { get; set; }
+
+        /// <summary>
+        /// The version of the resource, sent back in If-Match to update or delete it.
+        /// </summary>
+        [DataMember(Name="_etag", EmitDefaultValue=false)]
+        public string Etag { get; set; }
+    }
+}
