@@ -9,6 +9,7 @@ using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using System.IO;
 using RalvoBex.OdsApi.Sdk.Models;
+using RalvoBex.OdsApi.Sdk.Models.All;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
 {

@@ -9,6 +9,7 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using System.Runtime.CompilerServices;
 using SwaggerDateConverter = RalvoBex.OdsApi.Sdk.Client.SwaggerDateConverter;
+using RalvoBex.OdsApi.Sdk.Models.All;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
 { 

@@ -8,6 +8,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using RalvoBex.OdsApi.Sdk.Models.All;
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
 {
     /// <summary>

@@ -9,6 +9,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
     using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Client.OpenAPIDateConverter;
+    using RalvoBex.OdsApi.Sdk.Models.All;
 
     /// <summary>
     /// A profile definition for resource EemEntityGrade.

@@ -8,6 +8,7 @@ using Newtonsoft.Json.Schema;
 using System;
 using System.Runtime.Serialization;
 using System.Linq;
+using RalvoBex.OdsApi.Sdk.Models.All;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithEarlyChildhood
 {

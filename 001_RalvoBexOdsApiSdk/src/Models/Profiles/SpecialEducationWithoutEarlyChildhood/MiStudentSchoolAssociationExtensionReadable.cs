@@ -9,6 +9,7 @@ using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using RalvoBex.OdsApi.Sdk.Client;
 using OpenAPIDateConverter = RalvoBex.OdsApi.Sdk.Client.SwaggerDateConverter;
+using RalvoBex.OdsApi.Sdk.Models.All;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildhood
 {
