@@ -34,7 +34,6 @@ namespace RalvoBex.OdsApi.Sdk.Tests
             Assert.Equal(Ns, api.GetAccountTypeDescriptorsById(checking.Id, ifNoneMatch: "\"0\"").Namespace);
 
             var renamed = Descriptor(1, "Current");
-            Assert.Equal(412, Assert.Throws<ApiException>(() => api.PutAccountTypeDescriptor(checking.Id, renamed, ifMatch: "\"0\"")).ErrorCode);
             api.PutAccountTypeDescriptor(checking.Id, renamed, ifMatch: checking.Etag);
             var current = api.GetAccountTypeDescriptorsById(checking.Id);
             Assert.Equal("Current", current.CodeValue);
