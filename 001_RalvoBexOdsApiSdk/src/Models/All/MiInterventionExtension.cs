@@ -406,10 +406,10 @@ namespace RalvoBex.OdsApi.Sdk.Models.All
                     hashCode = hashCode * 59 + this.LocationReferral.GetHashCode();
                 if (this.ParentPermissionRequired != null)
                     hashCode = hashCode * 59 + this.ParentPermissionRequired.GetHashCode();
-                // The list contributes its List.GetHashCode, which is per instance, while Equals
+                // The list contributes a hash folded from its items, matching Equals, which
                 // compares the lists item by item.
                 if (this.AvailabilityEducationOrganizations != null)
-                    hashCode = hashCode * 59 + this.AvailabilityEducationOrganizations.GetHashCode();
+                    hashCode = hashCode * 59 + this.AvailabilityEducationOrganizations.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
         }
 
