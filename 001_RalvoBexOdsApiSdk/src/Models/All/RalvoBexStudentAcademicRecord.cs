@@ -523,9 +523,9 @@ namespace RalvoBex.OdsApi.Sdk.Models.All {
                     hashCode = hashCode * 59 + this.SchoolYearTypeReference.GetHashCode();
                 if (this.StudentReference != null)
                     hashCode = hashCode * 59 + this.StudentReference.GetHashCode();
-                // List members hash by list reference, not by contents.
+                // List members hash by contents, in order.
                 if (this.AcademicHonors != null)
-                    hashCode = hashCode * 59 + this.AcademicHonors.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.AcademicHonors);
                 if (this.ClassRanking != null)
                     hashCode = hashCode * 59 + this.ClassRanking.GetHashCode();
                 if (this.CumulativeAttemptedCreditConversion != null)
@@ -545,15 +545,15 @@ namespace RalvoBex.OdsApi.Sdk.Models.All {
                 if (this.CumulativeGradePointsEarned != null)
                     hashCode = hashCode * 59 + this.CumulativeGradePointsEarned.GetHashCode();
                 if (this.Diplomas != null)
-                    hashCode = hashCode * 59 + this.Diplomas.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Diplomas);
                 if (this.GradeValueQualifier != null)
                     hashCode = hashCode * 59 + this.GradeValueQualifier.GetHashCode();
                 if (this.ProjectedGraduationDate != null)
                     hashCode = hashCode * 59 + this.ProjectedGraduationDate.GetHashCode();
                 if (this.Recognitions != null)
-                    hashCode = hashCode * 59 + this.Recognitions.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Recognitions);
                 if (this.ReportCards != null)
-                    hashCode = hashCode * 59 + this.ReportCards.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.ReportCards);
                 if (this.SessionAttemptedCreditConversion != null)
                     hashCode = hashCode * 59 + this.SessionAttemptedCreditConversion.GetHashCode();
                 if (this.SessionAttemptedCredits != null)
@@ -573,6 +573,15 @@ namespace RalvoBex.OdsApi.Sdk.Models.All {
                 if (this.Etag != null)
                     hashCode = hashCode * 59 + this.Etag.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        private static int ListHashCode<T>(List<T> list) {
+            unchecked {
+                int hash = 41;
+                foreach (T item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
