@@ -397,10 +397,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.Identity
                     hashCode = hashCode * 59 + this.Migrant.GetHashCode();
                 if (this.PreviousLocalEducationAgency != null)
                     hashCode = hashCode * 59 + this.PreviousLocalEducationAgency.GetHashCode();
-                // The value folded in here is the list object's own GetHashCode, not a combination
-                // of the hashes of its items.
+                // The hashes of the list's items are folded in one by one, so lists holding equal
+                // items give the same value.
                 if (this.ProgramParticipationStatus != null)
-                    hashCode = hashCode * 59 + this.ProgramParticipationStatus.GetHashCode();
+                    foreach (var item in this.ProgramParticipationStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StudentSpecEdPlanDate != null)
                     hashCode = hashCode * 59 + this.StudentSpecEdPlanDate.GetHashCode();
                 if (this.StudentSpecEdPrimaryDisability != null)
