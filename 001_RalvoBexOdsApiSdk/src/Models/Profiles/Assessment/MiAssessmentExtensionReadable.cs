@@ -116,9 +116,9 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Assessment
                 // Suitable nullity checks etc, of course :)
                     if (this.PerformanceTaskForm != null)
                     hash = hash * 59 + this.PerformanceTaskForm.GetHashCode();
-                    // The list reference contributes through its own GetHashCode.
+                    // Each essay contributes through its own GetHashCode, in list order.
                     if (this.Essays != null)
-                    hash = hash * 59 + this.Essays.GetHashCode();
+                    hash = hash * 59 + this.Essays.Aggregate(41, (h, e) => unchecked(h * 59 + (e == null ? 0 : e.GetHashCode())));
                 // The result depends on which fields are set.
                 return hash;
             }
