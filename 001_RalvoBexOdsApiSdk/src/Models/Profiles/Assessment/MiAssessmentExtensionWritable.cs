@@ -115,9 +115,10 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Assessment
                 // Suitable nullity checks etc, of course :)
                     if (this.PerformanceTaskForm != null)
                     hash = hash * 59 + this.PerformanceTaskForm.GetHashCode();
-                    // The list contributes through its own GetHashCode.
+                    // Each essay contributes in order through its own GetHashCode.
                     if (this.Essays != null)
-                    hash = hash * 59 + this.Essays.GetHashCode();
+                    foreach (var essay in this.Essays)
+                    hash = hash * 59 + (essay != null ? essay.GetHashCode() : 0);
                 // The result depends on which fields are set.
                 return hash;
             }
