@@ -187,7 +187,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Behavior
                 ) && 
                 (
                     this.FollowUps == input.FollowUps ||
-                    this.FollowUps != null &&
+                    this.FollowUps != null && input.FollowUps != null &&
                     this.FollowUps.SequenceEqual(input.FollowUps)
                 );
         }
