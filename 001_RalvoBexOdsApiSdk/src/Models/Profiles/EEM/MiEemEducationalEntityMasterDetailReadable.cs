@@ -478,12 +478,12 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
                     hashCode = hashCode * 59 + this.EemAncillaryFunctionDescriptor.GetHashCode();
                 if (this.Eemayp != null)
                     hashCode = hashCode * 59 + this.Eemayp.GetHashCode();
-                // This uses the list's reference hash, not its contents. Two records whose lists
-                // hold equal items in separate List instances can be Equals yet hash differently,
-                // which breaks lookups in dictionaries and hash sets. Changing the list contents
-                // also leaves the hash unchanged.
+                // This hashes the list's items in order, matching the SequenceEqual comparison in
+                // Equals, so lists with equal items in separate List instances hash alike.
+                // Changing the list contents changes the hash.
                 if (this.EemCharacteristicGroups != null)
-                    hashCode = hashCode * 59 + this.EemCharacteristicGroups.GetHashCode();
+                    foreach (var item in this.EemCharacteristicGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemCharteringAgencyCode != null)
                     hashCode = hashCode * 59 + this.EemCharteringAgencyCode.GetHashCode();
                 if (this.EemCharteringAgencyEntityId != null)
@@ -510,11 +510,12 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
                     hashCode = hashCode * 59 + this.EemseeTypeDescriptor.GetHashCode();
                 if (this.EemTitleI != null)
                     hashCode = hashCode * 59 + this.EemTitleI.GetHashCode();
-                // The same reference-hash rule applies here. EemTitleIStatuses lists with equal
-                // content from different instances give different hashes even though Equals treats
-                // them as equal.
+                // The same item-by-item rule applies here. EemTitleIStatuses lists with equal
+                // content from different instances give the same hash, as Equals treats them as
+                // equal.
                 if (this.EemTitleIStatuses != null)
-                    hashCode = hashCode * 59 + this.EemTitleIStatuses.GetHashCode();
+                    foreach (var item in this.EemTitleIStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EffectiveDate != null)
                     hashCode = hashCode * 59 + this.EffectiveDate.GetHashCode();
                 if (this.ExpirationDate != null)
