@@ -181,7 +181,8 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
             if (this.EemContractStartDate != null)
                 hashCode = hashCode * 59 + this.EemContractStartDate.GetHashCode();
             if (this.Amendments != null)
-                hashCode = hashCode * 59 + this.Amendments.GetHashCode();
+                foreach (var item in this.Amendments)
+                    hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
             return hashCode;
         }
 
