@@ -165,7 +165,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seeded with 41, and each non-null property folds in as hash * 59 + value. For
+            // Seeded with 41, and each non-null property (each amendment, for the list) folds in as hash * 59 + value. For
             // example, id 3 alone gives 41 * 59 + 3 = 2422. Overflow wraps.
             int hashCode = 41;
             if (this.EemEntityContractId != null)
@@ -175,7 +175,8 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
             if (this.EemContractStartDate != null)
                 hashCode = hashCode * 59 + this.EemContractStartDate.GetHashCode();
             if (this.Amendments != null)
-                hashCode = hashCode * 59 + this.Amendments.GetHashCode();
+                foreach (var amendment in this.Amendments)
+                    hashCode = hashCode * 59 + (amendment != null ? amendment.GetHashCode() : 0);
             return hashCode;
         }
 
