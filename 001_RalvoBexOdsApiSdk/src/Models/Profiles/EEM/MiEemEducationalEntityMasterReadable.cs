@@ -485,32 +485,32 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
                     hashCode = hashCode * 59 + this.CloseDate.GetHashCode();
                 if (this.EarlyMiddleCollegeFlag != null)
                     hashCode = hashCode * 59 + this.EarlyMiddleCollegeFlag.GetHashCode();
-                // For lists this adds List.GetHashCode, which is based on the list instance rather
-                // than its items.
+                // For lists this adds a hash built from the items in order, matching the
+                // SequenceEqual comparison in Equals.
                 if (this.EemAlternativeEducationServices != null)
-                    hashCode = hashCode * 59 + this.EemAlternativeEducationServices.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemAlternativeEducationServices);
                 if (this.EemCloseReasonDescriptor != null)
                     hashCode = hashCode * 59 + this.EemCloseReasonDescriptor.GetHashCode();
                 if (this.EemEntityContracts != null)
-                    hashCode = hashCode * 59 + this.EemEntityContracts.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemEntityContracts);
                 if (this.EemEntityEducationalSettings != null)
-                    hashCode = hashCode * 59 + this.EemEntityEducationalSettings.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemEntityEducationalSettings);
                 if (this.EemEntityGrades != null)
-                    hashCode = hashCode * 59 + this.EemEntityGrades.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemEntityGrades);
                 if (this.EemEntityOfficialName != null)
                     hashCode = hashCode * 59 + this.EemEntityOfficialName.GetHashCode();
                 if (this.EemEntitySchedules != null)
-                    hashCode = hashCode * 59 + this.EemEntitySchedules.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemEntitySchedules);
                 if (this.EemFiscalEntityTypeDescriptor != null)
                     hashCode = hashCode * 59 + this.EemFiscalEntityTypeDescriptor.GetHashCode();
                 if (this.EemIdentificationCodes != null)
-                    hashCode = hashCode * 59 + this.EemIdentificationCodes.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemIdentificationCodes);
                 if (this.EemInstitutionAddresses != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemInstitutionAddresses);
                 if (this.EemInstitutionElectronicMails != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionElectronicMails.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemInstitutionElectronicMails);
                 if (this.EemInstitutionTelephones != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionTelephones.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHashCode(this.EemInstitutionTelephones);
                 if (this.EemStatusDescriptor != null)
                     hashCode = hashCode * 59 + this.EemStatusDescriptor.GetHashCode();
                 if (this.OpenDate != null)
@@ -521,6 +521,17 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
                 // An instance used as a dictionary key or in a set must not be modified
                 // afterwards.
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHashCode<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (T item in items)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
