@@ -158,11 +158,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithEarlyChildhood
                     hashCode = hashCode * 59 + this.ReadingDeficiencyContinuation.GetHashCode();
                 if (this.ReadingDeficiencyIdentified != null)
                     hashCode = hashCode * 59 + this.ReadingDeficiencyIdentified.GetHashCode();
-                // This is the list's reference hash, not a hash of its contents. Two instances
-                // that are Equals by SequenceEqual can still hash differently, so keying a
-                // dictionary on this type is unreliable whenever the lists are separate objects.
+                // The activity list hashes element by element and in order, matching the
+                // SequenceEqual comparison used by Equals.
                 if (this.ReadingDeficiencyActivities != null)
-                    hashCode = hashCode * 59 + this.ReadingDeficiencyActivities.GetHashCode();
+                    foreach (var activity in this.ReadingDeficiencyActivities)
+                        hashCode = hashCode * 59 + (activity != null ? activity.GetHashCode() : 0);
                 return hashCode;
             }
         }
