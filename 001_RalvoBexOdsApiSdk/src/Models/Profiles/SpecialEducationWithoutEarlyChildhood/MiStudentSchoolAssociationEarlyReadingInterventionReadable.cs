@@ -143,16 +143,16 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildh
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list adds its reference hash, not a hash of its items, so two instances that
-                // are equal by SequenceEqual but hold separate lists will usually hash
-                // differently.
+                // The list adds a hash of its items in order, matching the SequenceEqual
+                // comparison used by Equals.
                 int hashCode = 41;
                 if (this.ReadingDeficiencyContinuation != null)
                     hashCode = hashCode * 59 + this.ReadingDeficiencyContinuation.GetHashCode();
                 if (this.ReadingDeficiencyIdentified != null)
                     hashCode = hashCode * 59 + this.ReadingDeficiencyIdentified.GetHashCode();
                 if (this.ReadingDeficiencyActivities != null)
-                    hashCode = hashCode * 59 + this.ReadingDeficiencyActivities.GetHashCode();
+                    foreach (var activity in this.ReadingDeficiencyActivities)
+                        hashCode = hashCode * 59 + (activity == null ? 0 : activity.GetHashCode());
                 return hashCode;
             }
         }
