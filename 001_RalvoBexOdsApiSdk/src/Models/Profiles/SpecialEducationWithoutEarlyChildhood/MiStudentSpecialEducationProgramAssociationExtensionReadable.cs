@@ -238,7 +238,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildh
                 ) && 
                 (
                     this.ProgramSupports == input.ProgramSupports ||
-                    this.ProgramSupports != null &&
+                    this.ProgramSupports != null && input.ProgramSupports != null &&
                     this.ProgramSupports.SequenceEqual(input.ProgramSupports)
                 );
         }
@@ -285,7 +285,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildh
                 if (this.Section53FTE != null)
                     hashCode = hashCode * 59 + this.Section53FTE.GetHashCode();
                 if (this.ProgramSupports != null)
-                    hashCode = hashCode * 59 + this.ProgramSupports.GetHashCode();
+                    hashCode = hashCode * 59 + this.ProgramSupports.Aggregate(0, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 return hashCode;
             }
         }
