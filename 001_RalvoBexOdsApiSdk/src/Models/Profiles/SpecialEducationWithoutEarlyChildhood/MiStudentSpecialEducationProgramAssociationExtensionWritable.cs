@@ -265,7 +265,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildh
                 ) && 
                 (
                     this.ProgramSupports == input.ProgramSupports ||
-                    this.ProgramSupports != null &&
+                    this.ProgramSupports != null && input.ProgramSupports != null &&
                     this.ProgramSupports.SequenceEqual(input.ProgramSupports)
                 );
         }
