@@ -123,14 +123,15 @@ namespace RalvoBex.OdsApi.Sdk.Models.Resources
             unchecked // Overflow is fine, just wrap
             {
                 // Fields fold in declaration order, skipping nulls. Example: with only the list
-                // set, the hash is 41 * 59 = 2419 plus the list's GetHashCode.
+                // set, each item folds in turn, starting from 41.
                 int hashCode = 41;
                 if (this.CertificatedProgramStatusDescriptor != null)
                     hashCode = hashCode * 59 + this.CertificatedProgramStatusDescriptor.GetHashCode();
                 if (this.StateEndorsedRegionalCareerPathwayStatusDescriptor != null)
                     hashCode = hashCode * 59 + this.StateEndorsedRegionalCareerPathwayStatusDescriptor.GetHashCode();
                 if (this.CteConcentrationCteProgramAreas != null)
-                    hashCode = hashCode * 59 + this.CteConcentrationCteProgramAreas.GetHashCode();
+                    foreach (var item in this.CteConcentrationCteProgramAreas)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
