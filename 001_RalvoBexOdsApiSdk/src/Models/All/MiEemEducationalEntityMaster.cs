@@ -424,10 +424,8 @@ namespace RalvoBex.OdsApi.Sdk.Models.All
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list properties feed in the hash of the list object itself, not of its elements.
-            // Two records that Equals reports equal, because their lists hold the same items, can
-            // therefore hash differently when those lists are distinct instances. Account for this
-            // before using these records as dictionary keys or in hash sets.
+            // The list properties feed in the hashes of their elements, in order, so two records
+            // that Equals reports equal hash alike even when their lists are distinct instances.
             unchecked // Overflow is fine, just wrap
             {
                 // The value starts at 41, and each non-null field folds in as hash * 59 +
@@ -454,29 +452,38 @@ namespace RalvoBex.OdsApi.Sdk.Models.All
                 if (this.EarlyMiddleCollegeFlag != null)
                     hashCode = hashCode * 59 + this.EarlyMiddleCollegeFlag.GetHashCode();
                 if (this.EemAlternativeEducationServices != null)
-                    hashCode = hashCode * 59 + this.EemAlternativeEducationServices.GetHashCode();
+                    foreach (var item in this.EemAlternativeEducationServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemCloseReasonDescriptor != null)
                     hashCode = hashCode * 59 + this.EemCloseReasonDescriptor.GetHashCode();
                 if (this.EemEntityContracts != null)
-                    hashCode = hashCode * 59 + this.EemEntityContracts.GetHashCode();
+                    foreach (var item in this.EemEntityContracts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemEntityEducationalSettings != null)
-                    hashCode = hashCode * 59 + this.EemEntityEducationalSettings.GetHashCode();
+                    foreach (var item in this.EemEntityEducationalSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemEntityGrades != null)
-                    hashCode = hashCode * 59 + this.EemEntityGrades.GetHashCode();
+                    foreach (var item in this.EemEntityGrades)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemEntityOfficialName != null)
                     hashCode = hashCode * 59 + this.EemEntityOfficialName.GetHashCode();
                 if (this.EemEntitySchedules != null)
-                    hashCode = hashCode * 59 + this.EemEntitySchedules.GetHashCode();
+                    foreach (var item in this.EemEntitySchedules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemFiscalEntityTypeDescriptor != null)
                     hashCode = hashCode * 59 + this.EemFiscalEntityTypeDescriptor.GetHashCode();
                 if (this.EemIdentificationCodes != null)
-                    hashCode = hashCode * 59 + this.EemIdentificationCodes.GetHashCode();
+                    foreach (var item in this.EemIdentificationCodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemInstitutionAddresses != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionAddresses.GetHashCode();
+                    foreach (var item in this.EemInstitutionAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemInstitutionElectronicMails != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionElectronicMails.GetHashCode();
+                    foreach (var item in this.EemInstitutionElectronicMails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemInstitutionTelephones != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionTelephones.GetHashCode();
+                    foreach (var item in this.EemInstitutionTelephones)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemStatusDescriptor != null)
                     hashCode = hashCode * 59 + this.EemStatusDescriptor.GetHashCode();
                 if (this.OpenDate != null)

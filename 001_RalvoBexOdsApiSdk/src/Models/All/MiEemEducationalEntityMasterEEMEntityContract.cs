@@ -172,10 +172,10 @@ namespace RalvoBex.OdsApi.Sdk.Models.All
                     hashCode = hashCode * 59 + this.EemContractEndDate.GetHashCode();
                 if (this.EemContractStartDate != null)
                     hashCode = hashCode * 59 + this.EemContractStartDate.GetHashCode();
-                // List<T> does not override GetHashCode, so this uses the list's identity, not its
-                // contents.
+                // List<T> does not override GetHashCode, so the amendments are folded in one by one.
                 if (this.Amendments != null)
-                    hashCode = hashCode * 59 + this.Amendments.GetHashCode();
+                    foreach (var item in this.Amendments)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -212,11 +212,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.All
                     hashCode = hashCode * 59 + this.DisciplineIncidentReportIncident.GetHashCode();
                 if (this.DisciplineIncidentTechnologyViolation != null)
                     hashCode = hashCode * 59 + this.DisciplineIncidentTechnologyViolation.GetHashCode();
-                // This adds the list's reference-based hash. Two objects with separate but equal
-                // lists pass Equals yet usually hash differently, so such objects cannot be relied
-                // on as dictionary keys or set members.
+                // This folds in the follow-ups one by one, so two objects with separate but equal
+                // lists hash alike, as Equals needs.
                 if (this.FollowUps != null)
-                    hashCode = hashCode * 59 + this.FollowUps.GetHashCode();
+                    foreach (var item in this.FollowUps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

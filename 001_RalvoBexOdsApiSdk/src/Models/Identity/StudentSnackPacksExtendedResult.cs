@@ -101,10 +101,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.Identity
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // With Results null, the hash is the seed 41. Otherwise it is 41 * 59 plus the
-                // list object's own hash code.
+                // With Results null or empty, the hash is the seed 41. Otherwise each result folds in
+                // as hash * 59 plus its own hash code.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -101,10 +101,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.Identity
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // If Results is null, the hash is 41. Otherwise it is 41 * 59 plus the list
-                // instance's hash.
+                // If Results is null or empty, the hash is 41. Otherwise each result folds in as
+                // hash * 59 plus its own hash.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

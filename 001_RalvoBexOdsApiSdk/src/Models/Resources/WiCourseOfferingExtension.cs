@@ -79,7 +79,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Resources
             return 
                 (
                     this.CareerPathways == input.CareerPathways ||
-                    (this.CareerPathways != null &&
+                    (this.CareerPathways != null && input.CareerPathways != null &&
                     this.CareerPathways.SequenceEqual(input.CareerPathways))
                 );
         }
@@ -92,11 +92,12 @@ namespace RalvoBex.OdsApi.Sdk.Models.Resources
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Example: a null list hashes to 41. Otherwise the hash is 2419 plus the list's
-                // own GetHashCode.
+                // Example: a null or empty list hashes to 41. Otherwise each pathway folds in as
+                // hash * 59 plus its own GetHashCode.
                 int hashCode = 41;
                 if (this.CareerPathways != null)
-                    hashCode = hashCode * 59 + this.CareerPathways.GetHashCode();
+                    foreach (var item in this.CareerPathways)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

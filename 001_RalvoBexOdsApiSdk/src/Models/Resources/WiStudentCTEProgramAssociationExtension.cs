@@ -109,7 +109,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Resources
                 ) && 
                 (
                     this.CteConcentrationCteProgramAreas == input.CteConcentrationCteProgramAreas ||
-                    (this.CteConcentrationCteProgramAreas != null &&
+                    (this.CteConcentrationCteProgramAreas != null && input.CteConcentrationCteProgramAreas != null &&
                     this.CteConcentrationCteProgramAreas.SequenceEqual(input.CteConcentrationCteProgramAreas))
                 );
         }

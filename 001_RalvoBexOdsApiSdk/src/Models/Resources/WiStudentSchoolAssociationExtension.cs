@@ -222,9 +222,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.Resources
                 if (this.ExpectedTransferSchoolReference != null)
                     hashCode = hashCode * 59 + this.ExpectedTransferSchoolReference.GetHashCode();
                 if (this.EnrollmentTypes != null)
-                    hashCode = hashCode * 59 + this.EnrollmentTypes.GetHashCode();
+                    foreach (var item in this.EnrollmentTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ReceivingServices != null)
-                    hashCode = hashCode * 59 + this.ReceivingServices.GetHashCode();
+                    foreach (var item in this.ReceivingServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -162,9 +162,10 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Assessment
                     // A null score leaves the hash from the descriptor step unchanged.
                     if (this.PossibleScore != null)
                     hash = hash * 59 + this.PossibleScore.GetHashCode();
-                    // The list contributes through its own GetHashCode.
+                    // Each rubric contributes in order through its own GetHashCode.
                     if (this.Rubrics != null)
-                    hash = hash * 59 + this.Rubrics.GetHashCode();
+                    foreach (var item in this.Rubrics)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 // The result depends on which fields are non-null and on their hashes.
                 return hash;
             }

@@ -187,7 +187,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Behavior
                 ) && 
                 (
                     this.FollowUps == input.FollowUps ||
-                    this.FollowUps != null &&
+                    this.FollowUps != null && input.FollowUps != null &&
                     this.FollowUps.SequenceEqual(input.FollowUps)
                 );
         }
@@ -221,7 +221,8 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Behavior
                 if (this.DisciplineIncidentTechnologyViolation != null)
                     hashCode = hashCode * 59 + this.DisciplineIncidentTechnologyViolation.GetHashCode();
                 if (this.FollowUps != null)
-                    hashCode = hashCode * 59 + this.FollowUps.GetHashCode();
+                    foreach (var item in this.FollowUps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -407,7 +407,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
                 ) && 
                 (
                     this.AvailabilityEducationOrganizations == input.AvailabilityEducationOrganizations ||
-                    this.AvailabilityEducationOrganizations != null &&
+                    this.AvailabilityEducationOrganizations != null && input.AvailabilityEducationOrganizations != null &&
                     this.AvailabilityEducationOrganizations.SequenceEqual(input.AvailabilityEducationOrganizations)
                 );
         }
@@ -463,10 +463,10 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
                     hashCode = hashCode * 59 + this.LocationReferral.GetHashCode();
                 if (this.ParentPermissionRequired != null)
                     hashCode = hashCode * 59 + this.ParentPermissionRequired.GetHashCode();
-                // The list contributes the hash of the list object itself, not the hashes of its
-                // items.
+                // The list contributes the hashes of its items, in order.
                 if (this.AvailabilityEducationOrganizations != null)
-                    hashCode = hashCode * 59 + this.AvailabilityEducationOrganizations.GetHashCode();
+                    foreach (var item in this.AvailabilityEducationOrganizations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -394,12 +394,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
                     hashCode = hashCode * 59 + this.LocationReferral.GetHashCode();
                 if (this.ParentPermissionRequired != null)
                     hashCode = hashCode * 59 + this.ParentPermissionRequired.GetHashCode();
-                // This uses the List's reference hash, but Equals compares the lists item by item.
-                // So two equal objects holding different list instances with the same items can
-                // hash differently. Keep this in mind before using these objects as dictionary or
-                // set keys.
+                // This folds in the list's items one by one, as Equals compares the lists item by
+                // item, so two equal objects holding different list instances hash alike.
                 if (this.AvailabilityEducationOrganizations != null)
-                    hashCode = hashCode * 59 + this.AvailabilityEducationOrganizations.GetHashCode();
+                    foreach (var item in this.AvailabilityEducationOrganizations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

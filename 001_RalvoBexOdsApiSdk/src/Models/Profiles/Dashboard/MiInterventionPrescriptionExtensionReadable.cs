@@ -538,20 +538,25 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
                     hashCode = hashCode * 59 + this.ParentPermissionRequired.GetHashCode();
                 if (this.VettedByPET != null)
                     hashCode = hashCode * 59 + this.VettedByPET.GetHashCode();
-                // For the child lists, the value folded in is whatever List.GetHashCode returns
-                // for that list object.
+                // For the child lists, each item's hash is folded in, in order.
                 if (this.AcademicSubsets != null)
-                    hashCode = hashCode * 59 + this.AcademicSubsets.GetHashCode();
+                    foreach (var item in this.AcademicSubsets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AvailabilityEducationOrganizations != null)
-                    hashCode = hashCode * 59 + this.AvailabilityEducationOrganizations.GetHashCode();
+                    foreach (var item in this.AvailabilityEducationOrganizations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InterventionAliases != null)
-                    hashCode = hashCode * 59 + this.InterventionAliases.GetHashCode();
+                    foreach (var item in this.InterventionAliases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InterventionKeywords != null)
-                    hashCode = hashCode * 59 + this.InterventionKeywords.GetHashCode();
+                    foreach (var item in this.InterventionKeywords)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LevelOfEvidences != null)
-                    hashCode = hashCode * 59 + this.LevelOfEvidences.GetHashCode();
+                    foreach (var item in this.LevelOfEvidences)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Schools != null)
-                    hashCode = hashCode * 59 + this.Schools.GetHashCode();
+                    foreach (var item in this.Schools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Returned as computed. There is no cache, so changing any property after this
                 // object is put into a hash-based collection changes its hash and the collection
                 // will no longer find it.

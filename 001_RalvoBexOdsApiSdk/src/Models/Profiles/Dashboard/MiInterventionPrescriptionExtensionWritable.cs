@@ -507,20 +507,25 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
                     hashCode = hashCode * 59 + this.ParentPermissionRequired.GetHashCode();
                 if (this.VettedByPET != null)
                     hashCode = hashCode * 59 + this.VettedByPET.GetHashCode();
-                // Each list contributes List.GetHashCode, which is the hash of the list object
-                // itself, not of its items.
+                // Each list contributes the hashes of its items, in order.
                 if (this.AcademicSubsets != null)
-                    hashCode = hashCode * 59 + this.AcademicSubsets.GetHashCode();
+                    foreach (var item in this.AcademicSubsets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AvailabilityEducationOrganizations != null)
-                    hashCode = hashCode * 59 + this.AvailabilityEducationOrganizations.GetHashCode();
+                    foreach (var item in this.AvailabilityEducationOrganizations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InterventionAliases != null)
-                    hashCode = hashCode * 59 + this.InterventionAliases.GetHashCode();
+                    foreach (var item in this.InterventionAliases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InterventionKeywords != null)
-                    hashCode = hashCode * 59 + this.InterventionKeywords.GetHashCode();
+                    foreach (var item in this.InterventionKeywords)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LevelOfEvidences != null)
-                    hashCode = hashCode * 59 + this.LevelOfEvidences.GetHashCode();
+                    foreach (var item in this.LevelOfEvidences)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Schools != null)
-                    hashCode = hashCode * 59 + this.Schools.GetHashCode();
+                    foreach (var item in this.Schools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

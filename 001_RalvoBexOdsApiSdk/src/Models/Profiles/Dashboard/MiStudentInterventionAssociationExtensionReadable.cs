@@ -286,11 +286,13 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
                     hashCode = hashCode * 59 + this.TwoWeekEmailSent.GetHashCode();
                 if (this.StaffReference != null)
                     hashCode = hashCode * 59 + this.StaffReference.GetHashCode();
-                // The lists contribute their own List hash, not a hash built from their elements.
+                // The lists contribute the hashes of their elements, in order.
                 if (this.StudentInterventionNotes != null)
-                    hashCode = hashCode * 59 + this.StudentInterventionNotes.GetHashCode();
+                    foreach (var item in this.StudentInterventionNotes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StudentInterventionSecurities != null)
-                    hashCode = hashCode * 59 + this.StudentInterventionSecurities.GetHashCode();
+                    foreach (var item in this.StudentInterventionSecurities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -472,10 +472,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
                     hashCode = hashCode * 59 + this.EemAncillaryFunctionDescriptor.GetHashCode();
                 if (this.Eemayp != null)
                     hashCode = hashCode * 59 + this.Eemayp.GetHashCode();
-                // The list contributes its own GetHashCode here, while Equals compares the two
+                // The list contributes its elements' hashes in order, as Equals compares the two
                 // lists element by element with SequenceEqual.
                 if (this.EemCharacteristicGroups != null)
-                    hashCode = hashCode * 59 + this.EemCharacteristicGroups.GetHashCode();
+                    foreach (var item in this.EemCharacteristicGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemCharteringAgencyCode != null)
                     hashCode = hashCode * 59 + this.EemCharteringAgencyCode.GetHashCode();
                 if (this.EemCharteringAgencyEntityId != null)
@@ -502,10 +503,11 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
                     hashCode = hashCode * 59 + this.EemseeTypeDescriptor.GetHashCode();
                 if (this.EemTitleI != null)
                     hashCode = hashCode * 59 + this.EemTitleI.GetHashCode();
-                // The list contributes its own GetHashCode here, while Equals compares the two
+                // The list contributes its elements' hashes in order, as Equals compares the two
                 // lists element by element with SequenceEqual.
                 if (this.EemTitleIStatuses != null)
-                    hashCode = hashCode * 59 + this.EemTitleIStatuses.GetHashCode();
+                    foreach (var item in this.EemTitleIStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EffectiveDate != null)
                     hashCode = hashCode * 59 + this.EffectiveDate.GetHashCode();
                 if (this.ExpirationDate != null)

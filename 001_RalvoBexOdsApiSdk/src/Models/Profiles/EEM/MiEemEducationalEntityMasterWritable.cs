@@ -475,33 +475,41 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.EEM
                     hashCode = hashCode * 59 + this.CloseDate.GetHashCode();
                 if (this.EarlyMiddleCollegeFlag != null)
                     hashCode = hashCode * 59 + this.EarlyMiddleCollegeFlag.GetHashCode();
-                // A list adds its reference hash, not a hash of its items. Two records that Equals
-                // calls equal, with separate but matching lists, can get different hash codes, so
-                // these objects are unreliable as dictionary keys or set members.
+                // A list adds the hashes of its items, so two records that Equals calls equal, with
+                // separate but matching lists, get the same hash code.
                 if (this.EemAlternativeEducationServices != null)
-                    hashCode = hashCode * 59 + this.EemAlternativeEducationServices.GetHashCode();
+                    foreach (var item in this.EemAlternativeEducationServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemCloseReasonDescriptor != null)
                     hashCode = hashCode * 59 + this.EemCloseReasonDescriptor.GetHashCode();
                 if (this.EemEntityContracts != null)
-                    hashCode = hashCode * 59 + this.EemEntityContracts.GetHashCode();
+                    foreach (var item in this.EemEntityContracts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemEntityEducationalSettings != null)
-                    hashCode = hashCode * 59 + this.EemEntityEducationalSettings.GetHashCode();
+                    foreach (var item in this.EemEntityEducationalSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemEntityGrades != null)
-                    hashCode = hashCode * 59 + this.EemEntityGrades.GetHashCode();
+                    foreach (var item in this.EemEntityGrades)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemEntityOfficialName != null)
                     hashCode = hashCode * 59 + this.EemEntityOfficialName.GetHashCode();
                 if (this.EemEntitySchedules != null)
-                    hashCode = hashCode * 59 + this.EemEntitySchedules.GetHashCode();
+                    foreach (var item in this.EemEntitySchedules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemFiscalEntityTypeDescriptor != null)
                     hashCode = hashCode * 59 + this.EemFiscalEntityTypeDescriptor.GetHashCode();
                 if (this.EemIdentificationCodes != null)
-                    hashCode = hashCode * 59 + this.EemIdentificationCodes.GetHashCode();
+                    foreach (var item in this.EemIdentificationCodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemInstitutionAddresses != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionAddresses.GetHashCode();
+                    foreach (var item in this.EemInstitutionAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemInstitutionElectronicMails != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionElectronicMails.GetHashCode();
+                    foreach (var item in this.EemInstitutionElectronicMails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemInstitutionTelephones != null)
-                    hashCode = hashCode * 59 + this.EemInstitutionTelephones.GetHashCode();
+                    foreach (var item in this.EemInstitutionTelephones)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EemStatusDescriptor != null)
                     hashCode = hashCode * 59 + this.EemStatusDescriptor.GetHashCode();
                 if (this.OpenDate != null)

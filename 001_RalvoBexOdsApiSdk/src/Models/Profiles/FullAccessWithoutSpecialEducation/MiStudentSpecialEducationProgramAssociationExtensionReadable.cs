@@ -311,10 +311,10 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.FullAccessWithoutSpecialEducation
                     hashCode = hashCode * 59 + this.Section52FTE.GetHashCode();
                 if (this.Section53FTE != null)
                     hashCode = hashCode * 59 + this.Section53FTE.GetHashCode();
-                // This uses the list object's own hash, which is reference-based, not a hash built
-                // from its elements.
+                // This folds in the hashes of the list's elements, in order.
                 if (this.ProgramSupports != null)
-                    hashCode = hashCode * 59 + this.ProgramSupports.GetHashCode();
+                    foreach (var item in this.ProgramSupports)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // The field order above decides the result, because each step multiplies the
                 // previous total by 59.
                 return hashCode;

@@ -221,10 +221,10 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithEarlyChildhood
                     hashCode = hashCode * 59 + this.UserName.GetHashCode();
                 if (this.YearOfEntry != null)
                     hashCode = hashCode * 59 + this.YearOfEntry.GetHashCode();
-                // This uses List<T>.GetHashCode, which hashes the list object itself rather than
-                // its items.
+                // List<T> does not override GetHashCode, so its items are hashed one by one.
                 if (this.MsdsRaceOrders != null)
-                    hashCode = hashCode * 59 + this.MsdsRaceOrders.GetHashCode();
+                    foreach (var item in this.MsdsRaceOrders)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // An instance with every field null hashes to 41.
                 return hashCode;
             }

@@ -334,10 +334,10 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithEarlyChildhood
                     hashCode = hashCode * 59 + this.S2E2EducationOrganizationReference.GetHashCode();
                 if (this.BldgOtherwiseAttendSchoolReference != null)
                     hashCode = hashCode * 59 + this.BldgOtherwiseAttendSchoolReference.GetHashCode();
-                // This uses the reference hash of the list, not its contents, so it can differ
-                // between two instances that are Equals.
+                // This hashes the list's contents, so two instances that are Equals hash alike.
                 if (this.PersonalCurriculums != null)
-                    hashCode = hashCode * 59 + this.PersonalCurriculums.GetHashCode();
+                    foreach (var item in this.PersonalCurriculums)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EarlyReadingIntervention != null)
                     hashCode = hashCode * 59 + this.EarlyReadingIntervention.GetHashCode();
                 return hashCode;

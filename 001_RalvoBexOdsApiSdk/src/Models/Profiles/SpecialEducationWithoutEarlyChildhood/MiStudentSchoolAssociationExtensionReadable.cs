@@ -386,7 +386,8 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildh
                 if (this.BldgOtherwiseAttendSchoolReference != null)
                     hashCode = (hashCode * 59) + this.BldgOtherwiseAttendSchoolReference.GetHashCode();
                 if (this.PersonalCurriculums != null)
-                    hashCode = (hashCode * 59) + this.PersonalCurriculums.GetHashCode();
+                    foreach (var item in this.PersonalCurriculums)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EarlyReadingIntervention != null)
                     hashCode = (hashCode * 59) + this.EarlyReadingIntervention.GetHashCode();
                 return hashCode;

@@ -170,7 +170,8 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildh
                 if (this.CreditModificationAsOfDate != null)
                     hashCode = (hashCode * 59) + this.CreditModificationAsOfDate.GetHashCode();
                 if (this.CreditModifications != null)
-                    hashCode = (hashCode * 59) + this.CreditModifications.GetHashCode();
+                    foreach (var item in this.CreditModifications)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

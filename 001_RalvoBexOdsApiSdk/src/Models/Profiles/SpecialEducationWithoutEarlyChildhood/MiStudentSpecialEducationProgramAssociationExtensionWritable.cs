@@ -323,7 +323,8 @@ namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildh
                     hashCode = hashCode * 59 + this.Section53FTE.GetHashCode();
 
                 if (this.ProgramSupports != null)
-                    hashCode = hashCode * 59 + this.ProgramSupports.GetHashCode();
+                    foreach (var item in this.ProgramSupports)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }
