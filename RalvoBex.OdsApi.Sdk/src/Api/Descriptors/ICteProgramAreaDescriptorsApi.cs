@@ -7,7 +7,7 @@ namespace RalvoBex.OdsApi.Sdk.Api.Descriptors
 {
     /// <summary>
     /// Contract for career and technical education program area descriptors. Its record type is
-    /// MelvaTix throughout, in both request and response positions.
+    /// RalvoBexCteProgramAreaDescriptor throughout, in both request and response positions.
     /// </summary>
     public interface ICteProgramAreaDescriptorsApi : IApiAccessor
     {
@@ -22,29 +22,29 @@ namespace RalvoBex.OdsApi.Sdk.Api.Descriptors
         /// Filters default to null. Supplying cteProgramAreaDescriptorId narrows the list by that
         /// integer id.
         /// </summary>
-        List<MelvaTix> GetCteProgramAreaDescriptors(int? offset = null, int? limit = null, bool? totalCount = null, int? cteProgramAreaDescriptorId = null);
+        List<RalvoBexCteProgramAreaDescriptor> GetCteProgramAreaDescriptors(int? offset = null, int? limit = null, bool? totalCount = null, int? cteProgramAreaDescriptorId = null);
 
-        ApiResponse<List<MelvaTix>> GetCteProgramAreaDescriptorsWithHttpInfo(int? offset = null, int? limit = null, bool? totalCount = null, int? cteProgramAreaDescriptorId = null);
+        ApiResponse<List<RalvoBexCteProgramAreaDescriptor>> GetCteProgramAreaDescriptorsWithHttpInfo(int? offset = null, int? limit = null, bool? totalCount = null, int? cteProgramAreaDescriptorId = null);
 
         /// <summary>
         /// The string id identifies the record. ifNoneMatch stays null unless a conditional fetch
         /// is wanted.
         /// </summary>
-        MelvaTix GetCteProgramAreaDescriptorsById(string id, string ifNoneMatch = null);
+        RalvoBexCteProgramAreaDescriptor GetCteProgramAreaDescriptorsById(string id, string ifNoneMatch = null);
 
-        ApiResponse<MelvaTix> GetCteProgramAreaDescriptorsByIdWithHttpInfo(string id, string ifNoneMatch = null);
+        ApiResponse<RalvoBexCteProgramAreaDescriptor> GetCteProgramAreaDescriptorsByIdWithHttpInfo(string id, string ifNoneMatch = null);
 
-        void PostCteProgramAreaDescriptor(MelvaTix cteProgramAreaDescriptor);
+        void PostCteProgramAreaDescriptor(RalvoBexCteProgramAreaDescriptor cteProgramAreaDescriptor);
 
-        ApiResponse<object> PostCteProgramAreaDescriptorWithHttpInfo(MelvaTix cteProgramAreaDescriptor);
+        ApiResponse<object> PostCteProgramAreaDescriptorWithHttpInfo(RalvoBexCteProgramAreaDescriptor cteProgramAreaDescriptor);
 
         /// <summary>
-        /// The body type MelvaTix must be the same one the get calls return, so a fetched record can
+        /// The body type RalvoBexCteProgramAreaDescriptor must be the same one the get calls return, so a fetched record can
         /// be sent back unchanged.
         /// </summary>
-        void PutCteProgramAreaDescriptor(string id, MelvaTix cteProgramAreaDescriptor, string ifMatch = null);
+        void PutCteProgramAreaDescriptor(string id, RalvoBexCteProgramAreaDescriptor cteProgramAreaDescriptor, string ifMatch = null);
 
-        ApiResponse<object> PutCteProgramAreaDescriptorWithHttpInfo(string id, MelvaTix cteProgramAreaDescriptor, string ifMatch = null);
+        ApiResponse<object> PutCteProgramAreaDescriptorWithHttpInfo(string id, RalvoBexCteProgramAreaDescriptor cteProgramAreaDescriptor, string ifMatch = null);
         /// <summary>
         /// The async forms keep the synchronous parameter order, so overload resolution matches the
         /// sync calls.
@@ -53,20 +53,20 @@ namespace RalvoBex.OdsApi.Sdk.Api.Descriptors
 
         Task<ApiResponse<object>> DeleteCteProgramAreaDescriptorByIdAsyncWithHttpInfo(string id, string ifMatch = null);
 
-        Task<List<MelvaTix>> GetCteProgramAreaDescriptorsAsync(int? offset = null, int? limit = null, bool? totalCount = null, int? cteProgramAreaDescriptorId = null);
+        Task<List<RalvoBexCteProgramAreaDescriptor>> GetCteProgramAreaDescriptorsAsync(int? offset = null, int? limit = null, bool? totalCount = null, int? cteProgramAreaDescriptorId = null);
 
-        Task<ApiResponse<List<MelvaTix>>> GetCteProgramAreaDescriptorsAsyncWithHttpInfo(int? offset = null, int? limit = null, bool? totalCount = null, int? cteProgramAreaDescriptorId = null);
+        Task<ApiResponse<List<RalvoBexCteProgramAreaDescriptor>>> GetCteProgramAreaDescriptorsAsyncWithHttpInfo(int? offset = null, int? limit = null, bool? totalCount = null, int? cteProgramAreaDescriptorId = null);
 
-        Task<MelvaTix> GetCteProgramAreaDescriptorsByIdAsync(string id, string ifNoneMatch = null);
+        Task<RalvoBexCteProgramAreaDescriptor> GetCteProgramAreaDescriptorsByIdAsync(string id, string ifNoneMatch = null);
 
-        Task<ApiResponse<MelvaTix>> GetCteProgramAreaDescriptorsByIdAsyncWithHttpInfo(string id, string ifNoneMatch = null);
+        Task<ApiResponse<RalvoBexCteProgramAreaDescriptor>> GetCteProgramAreaDescriptorsByIdAsyncWithHttpInfo(string id, string ifNoneMatch = null);
 
-        Task PostCteProgramAreaDescriptorAsync(MelvaTix cteProgramAreaDescriptor);
+        Task PostCteProgramAreaDescriptorAsync(RalvoBexCteProgramAreaDescriptor cteProgramAreaDescriptor);
 
-        Task<ApiResponse<object>> PostCteProgramAreaDescriptorAsyncWithHttpInfo(MelvaTix cteProgramAreaDescriptor);
+        Task<ApiResponse<object>> PostCteProgramAreaDescriptorAsyncWithHttpInfo(RalvoBexCteProgramAreaDescriptor cteProgramAreaDescriptor);
 
-        Task PutCteProgramAreaDescriptorAsync(string id, MelvaTix cteProgramAreaDescriptor, string ifMatch = null);
+        Task PutCteProgramAreaDescriptorAsync(string id, RalvoBexCteProgramAreaDescriptor cteProgramAreaDescriptor, string ifMatch = null);
 
-        Task<ApiResponse<object>> PutCteProgramAreaDescriptorAsyncWithHttpInfo(string id, MelvaTix cteProgramAreaDescriptor, string ifMatch = null);
+        Task<ApiResponse<object>> PutCteProgramAreaDescriptorAsyncWithHttpInfo(string id, RalvoBexCteProgramAreaDescriptor cteProgramAreaDescriptor, string ifMatch = null);
     }
 }

@@ -6,7 +6,7 @@ namespace RalvoBex.OdsApi.Sdk.Models.All
     /// A CTE program area descriptor value.
     /// </summary>
     [DataContract]
-    public class MelvaTix
+    public class RalvoBexCteProgramAreaDescriptor
     {
         /// <summary>
         /// The resource identifier.
