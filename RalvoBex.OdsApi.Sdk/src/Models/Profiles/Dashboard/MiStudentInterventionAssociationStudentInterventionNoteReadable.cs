@@ -4,8 +4,7 @@ using System.Runtime.Serialization;
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Dashboard
 {
     /// <summary>
-    /// A participant's comment on a student intervention; the extension's doc names its
-    /// creationDate.
+    /// A participant's comment on a student intervention.
     /// </summary>
     [DataContract]
     public class MiStudentInterventionAssociationStudentInterventionNoteReadable

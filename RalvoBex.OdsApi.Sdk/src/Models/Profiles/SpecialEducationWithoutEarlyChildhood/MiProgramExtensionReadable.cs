@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.SpecialEducationWithoutEarlyChildhood
 {
     /// <summary>
-    /// The MI extension of a program as this profile reads it. No file names its fields.
+    /// The MI extension of a program as this profile reads it.
     /// </summary>
     [DataContract]
     public class MiProgramExtensionReadable
