@@ -198,7 +198,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             // If-Match is sent only when given. Without it, the delete is not conditioned on the
             // resource's current ETag.
             if (ifMatch != null) localVarRequestOptions.HeaderParameters.Add("If-Match", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(ifMatch)); // header parameter
-            ;
 
             // The operation name and index travel with the options so that the client and
             // configuration can tell calls apart.
@@ -271,7 +270,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
 
             localVarRequestOptions.PathParameters.Add("id", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(id)); // path parameter
             if (ifMatch != null) localVarRequestOptions.HeaderParameters.Add("If-Match", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(ifMatch)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.DeleteOrganizationDepartmentById";
 		    localVarRequestOptions.OperationIndex = operationIndex;
@@ -359,7 +357,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             // The snapshot identifier is sent as a header, not a query value. When it is omitted,
             // the server answers from its latest change data.
             if (snapshotIdentifier != null) localVarRequestOptions.HeaderParameters.Add("Snapshot-Identifier", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(snapshotIdentifier)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.DeletesOrganizationDepartments";
 		    localVarRequestOptions.OperationIndex = operationIndex;
@@ -435,7 +432,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             if (maxChangeVersion != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "maxChangeVersion", maxChangeVersion)); // query parameter
             if (totalCount != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "totalCount", totalCount)); // query parameter
             if (snapshotIdentifier != null) localVarRequestOptions.HeaderParameters.Add("Snapshot-Identifier", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(snapshotIdentifier)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.DeletesOrganizationDepartments";
 		    localVarRequestOptions.OperationIndex = operationIndex;
@@ -522,7 +518,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             // The descriptor is sent as given, as a string value in the query.
             if (academicSubjectDescriptor != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "academicSubjectDescriptor", academicSubjectDescriptor)); // query parameter
             if (snapshotIdentifier != null) localVarRequestOptions.HeaderParameters.Add("Snapshot-Identifier", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(snapshotIdentifier)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.GetOrganizationDepartments";
 		    localVarRequestOptions.OperationIndex = operationIndex;
@@ -607,7 +602,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             if (parentEducationOrganizationId != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "parentEducationOrganizationId", parentEducationOrganizationId)); // query parameter
             if (academicSubjectDescriptor != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "academicSubjectDescriptor", academicSubjectDescriptor)); // query parameter
             if (snapshotIdentifier != null) localVarRequestOptions.HeaderParameters.Add("Snapshot-Identifier", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(snapshotIdentifier)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.GetOrganizationDepartments";
 		    localVarRequestOptions.OperationIndex = operationIndex;
@@ -681,7 +675,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             // matches.
             if (ifNoneMatch != null) localVarRequestOptions.HeaderParameters.Add("If-None-Match", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(ifNoneMatch)); // header parameter
             if (snapshotIdentifier != null) localVarRequestOptions.HeaderParameters.Add("Snapshot-Identifier", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(snapshotIdentifier)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.GetOrganizationDepartmentsById";
 		    localVarRequestOptions.OperationIndex = operationIndex;
@@ -752,7 +745,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             localVarRequestOptions.PathParameters.Add("id", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(id)); // path parameter
             if (ifNoneMatch != null) localVarRequestOptions.HeaderParameters.Add("If-None-Match", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(ifNoneMatch)); // header parameter
             if (snapshotIdentifier != null) localVarRequestOptions.HeaderParameters.Add("Snapshot-Identifier", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(snapshotIdentifier)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.GetOrganizationDepartmentsById";
 		    localVarRequestOptions.OperationIndex = operationIndex;
@@ -829,7 +821,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             if (maxChangeVersion != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "maxChangeVersion", maxChangeVersion)); // query parameter
             if (totalCount != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "totalCount", totalCount)); // query parameter
             if (snapshotIdentifier != null) localVarRequestOptions.HeaderParameters.Add("Snapshot-Identifier", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(snapshotIdentifier)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.KeyChangesOrganizationDepartments";
 		    localVarRequestOptions.OperationIndex = operationIndex;
@@ -905,7 +896,6 @@ namespace RalvoBex.OdsApi.Sdk.Apis.All
             if (maxChangeVersion != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "maxChangeVersion", maxChangeVersion)); // query parameter
             if (totalCount != null) localVarRequestOptions.QueryParameters.Add(RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToMultiMap("", "totalCount", totalCount)); // query parameter
             if (snapshotIdentifier != null) localVarRequestOptions.HeaderParameters.Add("Snapshot-Identifier", RalvoBex.OdsApi.Sdk.Client.ClientUtils.ParameterToString(snapshotIdentifier)); // header parameter
-            ;
 
             localVarRequestOptions.Operation = "OrganizationDepartmentsApi.KeyChangesOrganizationDepartments";
 		    localVarRequestOptions.OperationIndex = operationIndex;
