@@ -6,7 +6,6 @@ using System.Linq;
 using RestSharp;
 using RalvoBex.OdsApi.Sdk.Client;
 using RalvoBex.OdsApi.Sdk.Models.All;
-using System.Threading.Tasks;
 using System.Text.RegularExpressions;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.All

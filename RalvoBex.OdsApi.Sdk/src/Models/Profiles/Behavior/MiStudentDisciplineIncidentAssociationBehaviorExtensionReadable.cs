@@ -19,7 +19,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using System.Linq;
 
 namespace RalvoBex.OdsApi.Sdk.Models.Profiles.Behavior
 {
