@@ -17,7 +17,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Security.Cryptography;
 using RalvoBex.OdsApi.Sdk.Models.All;
-using Env = System.Environment;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.All
 {

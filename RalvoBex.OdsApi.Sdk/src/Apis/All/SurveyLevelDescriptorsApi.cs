@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json;
-using RestSharpMethod = RestSharp.Method;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Collections.Concurrent;

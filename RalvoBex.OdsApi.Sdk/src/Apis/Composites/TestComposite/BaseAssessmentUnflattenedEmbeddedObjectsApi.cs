@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using RalvoBex.OdsApi.Sdk.Client;
 using RalvoBex.OdsApi.Sdk.Models.Composites.TestComposite;
-using T = System.Threading.Tasks;
 
 namespace RalvoBex.OdsApi.Sdk.Apis.Composites.TestComposite
 {
